@@ -11,12 +11,13 @@ namespace Access_DB_To_LaitnerB_DB
         public MainForm()
         {
             InitializeComponent();
-            // These handlers are raised from the conversion thread, not from the UI thread.
-            dbconverter.ProgressChanged += new DBConverter.DBConverter.progresschanged(dbconverter_ProgressChanged);
-            dbconverter.ProgressCompleted += new DBConverter.DBConverter.progresscompleted(dbconverter_ProgressCompleted);
-            dbconverter.ProgressCancel += new DBConverter.DBConverter.progresscancel(dbconverter_ProgressCancel);
-            dbconverter.ProgressError += new DBConverter.DBConverter.progresserror(dbconverter_ProgressError);
-            dbconverter.ProgressStart += new DBConverter.DBConverter.progressstart(dbconverter_ProgressStart);
+            // These events are raised from the conversion thread, so each handler is invoked on the
+            // UI thread.
+            dbconverter.ProgressChanged += e => Invoke(new DBConverter.DBConverter.progresschanged(dbconverter_ProgressChanged), e);
+            dbconverter.ProgressCompleted += () => Invoke(new DBConverter.DBConverter.progresscompleted(dbconverter_ProgressCompleted));
+            dbconverter.ProgressCancel += () => Invoke(new DBConverter.DBConverter.progresscancel(dbconverter_ProgressCancel));
+            dbconverter.ProgressError += message => Invoke(new DBConverter.DBConverter.progresserror(dbconverter_ProgressError), message);
+            dbconverter.ProgressStart += count => Invoke(new DBConverter.DBConverter.progressstart(dbconverter_ProgressStart), count);
         }
         void dbconverter_ProgressStart(int WordsCount)
         {
