@@ -31,8 +31,8 @@ namespace Access_DB_To_LaitnerB_DB
             EndConverting();
         }
         /// <summary>
-        /// Returns the form to its idle state. It is called after every outcome, including when
-        /// conversion is first started.
+        /// Returns the form to its idle state. It is called after every outcome, and when starting
+        /// the conversion throws.
         /// </summary>
         void EndConverting()
         {
@@ -122,6 +122,8 @@ namespace Access_DB_To_LaitnerB_DB
                 return;
             }
 
+            convertbtn.Enabled = false;
+            stopbtn.Enabled = true;
             try
             {
                 // This call returns at once. The outcome is reported later through the converter
@@ -132,9 +134,8 @@ namespace Access_DB_To_LaitnerB_DB
             {
 
                 MessageBox.Show(exx.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                EndConverting();
             }
-            // Runs straight after the conversion is started, not when it ends.
-            EndConverting();
 
         }
 
