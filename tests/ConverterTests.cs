@@ -67,6 +67,17 @@ namespace LeitnerBox.Tests
         }
 
         [Fact]
+        public void ConverterOutputLoadsIntoTheLeitnerBox()
+        {
+            string output = Path.Combine(folder, "LeitnerBoxDB.lbdb");
+            Convert(MakeDatabase("book ", "ketab", "pen", "ghalam"), "words", output);
+
+            Laitner_Box.ADictionary.ADictionary dictionary = new Laitner_Box.ADictionary.ADictionary(output);
+            Assert.Equal(2, DictionaryTests.Load(dictionary));
+            Assert.Equal("ketab", dictionary["book"].Meaning);
+        }
+
+        [Fact]
         public void MissingTableRaisesTheEngineError()
         {
             string outcome = Convert(MakeDatabase("book", "ketab"), "nothere", Path.Combine(folder, "out.lbdb"));
