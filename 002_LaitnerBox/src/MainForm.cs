@@ -104,7 +104,9 @@ namespace Laitner_Box
 			//set settings for program
 			UseSettings();
 			// Loading ends by raising LoadingCompelete, which fills the list and enables the
-			// dictionary menus.
+			// dictionary menus from the UI thread. That needs the window's handle, and loading may
+			// end before the window is shown, so the handle is made now.
+			CreateHandle();
 			dictionary.Load();
 
 			//if rememberer is active active it
@@ -148,7 +150,8 @@ namespace Laitner_Box
 
 		/// <summary>
 		/// this method is for bringing adding words to wordslist to another thread
-		/// because this work may be too long
+		/// because this work may be too long; it runs on the loading thread, and the controls
+		/// are changed on the UI thread
 		/// </summary>
 		private void AddDictionaryToWordList()
 		{
@@ -156,28 +159,33 @@ namespace Laitner_Box
 			addwordstolist inform=new addwordstolist(asyncaddwordstolist);
 
 			//show progress bar
-			this.progressbar.Visible=true;
+			BeginInvoke(new MethodInvoker(delegate{this.progressbar.Visible=true;}));
 			//start work
 			inform.BeginInvoke(complete_work,null);
 		}
 
 		/// <summary>
-		/// this method has main job in background it add words in dictionary to wordlist
-		/// and it also set progress bar
+		/// this method has main job in background it gathers the words in dictionary for wordlist
+		/// and it also set progress bar, through the UI thread
 		/// </summary>
 		private void asyncaddwordstolist()
 		{
-			statuslbl.Text="Adding words to list";
+			BeginInvoke(new MethodInvoker(delegate{statuslbl.Text="Adding words to list";}));
+			object[] words=new object[dictionary.WordsCount];
 			for(int i=0;i<dictionary.WordsCount;i++)
 			{
-				wordslistbox.Items.Add(dictionary[i].Word);
+				words[i]=dictionary[i].Word;
 
 				//every %5 add progress bar
 				if(i*100/dictionary.WordsCount%5==0)
 				{
-					progressbar.Value=i*100/dictionary.WordsCount;
+					int percent=i*100/dictionary.WordsCount;
+					BeginInvoke(new MethodInvoker(delegate{progressbar.Value=percent;}));
 				}
 			}
+			// Under Mono each word added on its own takes longer the longer the list is, so the
+			// words go into the list at once.
+			Invoke(new MethodInvoker(delegate{wordslistbox.Items.AddRange(words);}));
 		}
 
 		/// <summary>
@@ -186,6 +194,12 @@ namespace Laitner_Box
 		/// <param name="result"></param>
 		private void addingwordscomplete(IAsyncResult result)
 		{
+			// This callback runs on the thread-pool thread, and the controls change on the UI thread.
+			if(InvokeRequired)
+			{
+				BeginInvoke(new AsyncCallback(addingwordscomplete),result);
+				return;
+			}
 			isdictionaryloaded=true;
 			// These menus are disabled in the designer and while a new dictionary loads. They are
 			// enabled only here, once the list is filled.
