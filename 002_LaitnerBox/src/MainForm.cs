@@ -569,16 +569,6 @@ namespace Laitner_Box
 		}
 
 		#region form events
-		private void MainForm_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
-		{
-			// Settings are written only when the form closes through Application.Exit. Other
-			// closes are cancelled in FormClosing, so they never reach this point.
-			if(e.CloseReason==CloseReason.ApplicationExitCall)
-			{
-				//save settings
-				settings.Save(settingspath);
-			}
-		}
 		private void MainForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
 			//if we want to close form hide it
@@ -587,6 +577,15 @@ namespace Laitner_Box
 				// Without cancelling, the main form would close and end the application.
 				e.Cancel=true;
 				this.Hide();
+			}
+			else
+			{
+				// Settings are written only when the form closes through Application.Exit, and
+				// here, as Mono raises no FormClosed then; nor does it dispose the tray icon, which
+				// would keep the program from ending.
+				//save settings
+				settings.Save(settingspath);
+				tryicon.Dispose();
 			}
 		}
 
@@ -957,7 +956,6 @@ namespace Laitner_Box
 			this.MainMenuStrip=this.mainmenu;
 			this.Name="MainForm";
 			this.Text="Norvale Leitner Box";
-			this.FormClosed+=new System.Windows.Forms.FormClosedEventHandler(this.MainForm_FormClosed);
 			this.FormClosing+=new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
 			this.trycontextMenuStrip.ResumeLayout(false);
 			this.statusbar.ResumeLayout(false);
