@@ -37,9 +37,13 @@ namespace System.Data.OleDb
             sqlite = new SqliteConnection("Data Source=" + path);
             sqlite.Open();
         }
+        /// <summary>
+        /// Like Jet's, it does nothing when the connection was never opened.
+        /// </summary>
         public void Close()
         {
-            sqlite.Close();
+            if (sqlite != null)
+                sqlite.Close();
         }
     }
 

@@ -87,6 +87,15 @@ namespace LeitnerBox.Tests
         }
 
         [Fact]
+        public void RowErrorReleasesTheOutputFile()
+        {
+            string output = Path.Combine(folder, "out.lbdb");
+
+            Assert.StartsWith("error: ", Convert(MakeDatabase("book", "ketab", "pen", null), "words", output));
+            new FileStream(output, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
+        }
+
+        [Fact]
         public void StopEndsTheRunWithCancel()
         {
             converter.ProgressStart += count => converter.StopConverting();

@@ -111,6 +111,9 @@ namespace Access_DB_To_LaitnerB_DB.DBConverter
         /// <param name="laitnerdbpath">The save path of leitner database</param>
         public void ConvertmdbToldb(string accessdbpath , string accessdbpass , string accesstable , string laitnerdbpath)
         {
+            // Declared out here so that the finally block closes them whichever way the run ends.
+            OleDbConnection conn = new OleDbConnection();
+            Stream save = null;
             try
             {
                 // Reset the state flags so a second run on the same instance does not report the
@@ -119,7 +122,6 @@ namespace Access_DB_To_LaitnerB_DB.DBConverter
                 shouldstop = false;
                 iserrored = false;
 
-                OleDbConnection conn = new OleDbConnection();
                 try
                 {
                     OleDbConnectionStringBuilder connbuilder = new OleDbConnectionStringBuilder();
@@ -158,7 +160,7 @@ namespace Access_DB_To_LaitnerB_DB.DBConverter
 
                 int num = 0;
 
-                Stream save = new FileStream(laitnerdbpath, FileMode.Create);
+                save = new FileStream(laitnerdbpath, FileMode.Create);
                 StreamWriter writer = new StreamWriter(save, System.Text.Encoding.UTF8);
                 while (reader.Read())
                 {
@@ -194,6 +196,12 @@ namespace Access_DB_To_LaitnerB_DB.DBConverter
             {
                 converterror = ex.Message;
                 iserrored = true;
+            }
+            finally
+            {
+                conn.Close();
+                if (save != null)
+                    save.Dispose();
             }
         }
         /// <summary>
