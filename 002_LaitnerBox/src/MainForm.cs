@@ -563,16 +563,16 @@ namespace Laitner_Box
 		#endregion
 		private void exitToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			// This is the only way out of the program, and it is also the path that saves the
-			// settings.
+			// This is the only way out of the program besides Windows shutting down, and both
+			// save the settings.
 			Application.Exit();
 		}
 
 		#region form events
 		private void MainForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
-			//if we want to close form hide it
-			if(e.CloseReason!=CloseReason.ApplicationExitCall)
+			//if we want to close form hide it, unless Windows is shutting down
+			if(e.CloseReason!=CloseReason.ApplicationExitCall&&e.CloseReason!=CloseReason.WindowsShutDown)
 			{
 				// Without cancelling, the main form would close and end the application.
 				e.Cancel=true;
@@ -580,9 +580,9 @@ namespace Laitner_Box
 			}
 			else
 			{
-				// Settings are written only when the form closes through Application.Exit, and
-				// here, as Mono raises no FormClosed then; nor does it dispose the tray icon, which
-				// would keep the program from ending.
+				// Settings are written only when the form closes through Application.Exit or for a
+				// shutdown, and here, as Mono raises no FormClosed then; nor does it dispose the
+				// tray icon, which would keep the program from ending.
 				//save settings
 				settings.Save(settingspath);
 				tryicon.Dispose();
