@@ -783,7 +783,7 @@ namespace Laitner_Box
 			// 
 			this.exitToolStripMenuItem.Image=Resources.Exit;
 			this.exitToolStripMenuItem.Name="exitToolStripMenuItem";
-			this.exitToolStripMenuItem.ShortcutKeys=((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control|System.Windows.Forms.Keys.X)));
+			this.exitToolStripMenuItem.ShortcutKeys=((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control|System.Windows.Forms.Keys.Q)));
 			this.exitToolStripMenuItem.Size=new System.Drawing.Size(152,22);
 			this.exitToolStripMenuItem.Text="خروج";
 			this.exitToolStripMenuItem.ToolTipText="Exit application";
