@@ -229,7 +229,7 @@ namespace Laitner_Box
 			}
 
 			// A new search starts only when no search is running. If the old one has not yet
-			// stopped, this text is not searched.
+			// stopped, this text is searched when it ends.
 			if(!this.backgroundWorkertextsearcher.IsBusy)
 			{
 				this.backgroundWorkertextsearcher.RunWorkerAsync(wordtxt.Text);
@@ -284,6 +284,11 @@ namespace Laitner_Box
 					MessageBox.Show(ex.Message);
 
 				}
+			}
+			else
+			{
+				// The search was cancelled for newer text, which is searched now.
+				this.backgroundWorkertextsearcher.RunWorkerAsync(wordtxt.Text);
 			}
 		}
 		#endregion
