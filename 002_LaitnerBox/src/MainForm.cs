@@ -314,7 +314,7 @@ namespace Laitner_Box
 
 		}
 
-		#region  μ.Misl
+		#region clear and load dictionary
 
 		DialogResult dlgresoult;
 		private void clearDictionaryToolStripMenuItem_Click(object sender, System.EventArgs e)
