@@ -233,23 +233,23 @@ namespace Access_DB_To_LaitnerB_DB
 
         #endregion
 
-         System.Windows.Forms.Label label1;
-         System.Windows.Forms.Label label2;
-         System.Windows.Forms.TextBox adbpathtxt;
-         System.Windows.Forms.Button adbopenbtn;
-         System.Windows.Forms.TextBox ldbpathtxt;
-         System.Windows.Forms.Button ldbsavebtn;
-         System.Windows.Forms.Button convertbtn;
-         System.Windows.Forms.ProgressBar progressBar;
-         System.Windows.Forms.Button stopbtn;
-         System.Windows.Forms.OpenFileDialog accessopendg;
-         System.Windows.Forms.SaveFileDialog laitnersavedg;
-         System.Windows.Forms.Label label3;
-         System.Windows.Forms.TextBox adbpasstxt;
-         System.Windows.Forms.Label label4;
-         System.Windows.Forms.TextBox adbtabletxt;
-         System.Windows.Forms.StatusStrip statusStrip;
-         System.Windows.Forms.ToolStripStatusLabel statuslbl;
-         System.Windows.Forms.ToolStripStatusLabel wordslbl;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.TextBox adbpathtxt;
+        private System.Windows.Forms.Button adbopenbtn;
+        private System.Windows.Forms.TextBox ldbpathtxt;
+        private System.Windows.Forms.Button ldbsavebtn;
+        private System.Windows.Forms.Button convertbtn;
+        private System.Windows.Forms.ProgressBar progressBar;
+        private System.Windows.Forms.Button stopbtn;
+        private System.Windows.Forms.OpenFileDialog accessopendg;
+        private System.Windows.Forms.SaveFileDialog laitnersavedg;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.TextBox adbpasstxt;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.TextBox adbtabletxt;
+        private System.Windows.Forms.StatusStrip statusStrip;
+        private System.Windows.Forms.ToolStripStatusLabel statuslbl;
+        private System.Windows.Forms.ToolStripStatusLabel wordslbl;
     }
 }
